@@ -208,7 +208,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			// first succeeds, by ticking itself again. Removing the recursion delays Tick2 by a
 			// frame. The check is written against the value before the increment, so it holds only
 			// when idx0 has just become 1.
-			if ((this.idx0 - 1 == 1))
+			if ((this.idx0 - 1 == 0))
 				return this.Tick0(agent, sender, data);
 			return BehaveResult.Running;
 		case BehaveResult.Failure:
