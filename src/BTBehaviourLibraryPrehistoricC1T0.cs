@@ -245,8 +245,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		// fresh start from a continuing run.
 		BehaveResult behaveResult = sender.TickAgent(agent, 23, init0, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 23;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			// When the decorator succeeds, the child's result ends the decorator: Failure stays
@@ -325,8 +324,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 			Reset1(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		// Success moves to the next child but normally returns Running, so each child gets its own
 		// tick. With three children, idx1 going 0 to 1 to 2 takes two ticks of waiting.
@@ -380,8 +378,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		BehaveResult behaveResult = ref2.Tick(agent, sender, data);
 		// The context is copied on every tick, even while the sub-tree is still running.
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref2.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset2(agent, sender, data);
@@ -423,8 +420,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 			Reset3(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			idx3++;
@@ -462,8 +458,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst4 = true;
 		BehaveResult behaveResult = sender.TickAgent(agent, 24, init4, sender, string.Empty, 30f, data);
 		sender.LastTickedDecorator = 24;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			switch (Tick13(agent, sender, data))
@@ -516,8 +511,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst5 = true;
 		BehaveResult behaveResult = ref5.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref5.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset5(agent, sender, data);
@@ -548,8 +542,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst6 = true;
 		BehaveResult behaveResult = sender.TickAgent(agent, 26, init6, sender, string.Empty, 30f, data);
 		sender.LastTickedDecorator = 26;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			switch (Tick10(agent, sender, data))
@@ -598,8 +591,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst7 = true;
 		BehaveResult behaveResult = ref7.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref7.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset7(agent, sender, data);
@@ -630,8 +622,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst8 = true;
 		BehaveResult behaveResult = sender.TickAgent(agent, 30, init8, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 30;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			switch (Tick7(agent, sender, data))
@@ -683,8 +674,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst9 = true;
 		BehaveResult behaveResult = sender.TickAgent(agent, 31, init9, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 31;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			switch (Tick11(agent, sender, data))
@@ -747,8 +737,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 			Reset10(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			idx10++;
@@ -782,8 +771,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst11 = true;
 		BehaveResult behaveResult = ref11.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref11.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset11(agent, sender, data);
@@ -845,8 +833,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst13 = true;
 		BehaveResult behaveResult = ref13.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref13.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset13(agent, sender, data);
@@ -887,8 +874,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 			Reset14(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			idx14++;
@@ -925,8 +911,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst15 = true;
 		BehaveResult behaveResult = sender.TickAgent(agent, 29, init15, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 29;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			switch (Tick3(agent, sender, data))
@@ -975,8 +960,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 		rst16 = true;
 		BehaveResult behaveResult = ref16.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryPrehistoric.ContextType)ref16.ActiveContext;
-		BehaveResult behaveResult2 = behaveResult;
-		switch (behaveResult2)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			Reset16(agent, sender, data);

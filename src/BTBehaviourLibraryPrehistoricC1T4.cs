@@ -194,8 +194,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			Reset0(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 			this.idx0++;
@@ -246,8 +245,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		// Records which decorator ran last. This is set after TickAgent, so during that call it
 		// still holds the previous node's id.
 		sender.LastTickedDecorator = 23;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		default:
 		{
@@ -318,8 +316,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst2 = true;
 		Behave.Runtime.BehaveResult response0 = this.ref2.Tick(agent, sender, data);
 		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref2.ActiveContext;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 		{
@@ -365,8 +362,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			Reset3(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 			this.idx3++;
@@ -402,8 +398,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst4 = true;
 		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 24, this.init4, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 24;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		// In the non-terminal decorator state, the child's Success or Failure is swallowed and the
 		// child is reset. Only the decorator's own result ends this node.
@@ -468,8 +463,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst5 = true;
 		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 26, this.init5, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 26;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		default:
 		{
@@ -532,8 +526,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst6 = true;
 		Behave.Runtime.BehaveResult response0 = this.ref6.Tick(agent, sender, data);
 		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref6.ActiveContext;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 		{
@@ -582,8 +575,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			Reset7(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 			this.idx7++;
@@ -623,8 +615,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst8 = true;
 		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 27, this.init8, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 27;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		default:
 		{
@@ -686,8 +677,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst9 = true;
 		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 28, this.init9, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 28;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		default:
 		{
@@ -746,8 +736,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst10 = true;
 		Behave.Runtime.BehaveResult response0 = this.ref10.Tick(agent, sender, data);
 		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref10.ActiveContext;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 		{
@@ -778,8 +767,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst11 = true;
 		Behave.Runtime.BehaveResult response0 = this.ref11.Tick(agent, sender, data);
 		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref11.ActiveContext;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 		{
@@ -857,8 +845,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			Reset13(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 			this.idx13++;
@@ -935,8 +922,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			Reset15(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 			this.idx15++;
@@ -973,8 +959,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst16 = true;
 		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 29, this.init16, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 29;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		default:
 		{
@@ -1063,8 +1048,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst18 = true;
 		Behave.Runtime.BehaveResult response0 = this.ref18.Tick(agent, sender, data);
 		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref18.ActiveContext;
-		Behave.Runtime.BehaveResult b0 = response0;
-		switch (b0)
+		switch (response0)
 		{
 		case BehaveResult.Success:
 		{
