@@ -1,6 +1,6 @@
 using Behave.Runtime;
 
-public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
+public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 {
 	/// <summary>
 	/// Clears every forwarded handler so that nothing set on this tree stays attached. Any handler
@@ -174,12 +174,12 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Any Failure resets the whole sequence and fails it. Finishing both children resets it and
 	/// succeeds.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick0(IAgent agent, Tree sender, object data)
 	{
 		// Marks this node as touched, so Reset0 does real work. Without it, the reset guard would
 		// skip clearing idx0 and the children.
 		this.rst0 = true;
-		Behave.Runtime.BehaveResult response0;
+		BehaveResult response0;
 		switch (this.idx0)
 		{
 		case 0:
@@ -198,7 +198,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		{
 		case BehaveResult.Success:
 			this.idx0++;
-			if ((this.idx0 >= 2))
+			if (this.idx0 >= 2)
 			{
 				Reset0(agent, sender, data);
 				return BehaveResult.Success;
@@ -207,7 +207,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			// first succeeds, by ticking itself again. Removing the recursion delays Tick2 by a
 			// frame. The check is written against the value before the increment, so it holds only
 			// when idx0 has just become 1.
-			if ((this.idx0 - 1 == 0))
+			if (this.idx0 - 1 == 0)
 				return this.Tick0(agent, sender, data);
 			return BehaveResult.Running;
 		case BehaveResult.Failure:
@@ -222,7 +222,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// does not call ResetAgent, and it does not recurse into its children. The flag is cleared
 	/// last, so re-entering during the child resets still does the work.
 	/// </summary>
-	private void Reset0(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset0(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst0)
 			return;
@@ -238,10 +238,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// becomes this node's result. Any other decorator result keeps the child ticking, but this
 	/// node stays Running whatever the child returns.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick1(IAgent agent, Tree sender, object data)
 	{
 		this.rst1 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 23, this.init1, sender, string.Empty, 0f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 23, this.init1, sender, string.Empty, 0f, data);
 		// Records which decorator ran last. This is set after TickAgent, so during that call it
 		// still holds the previous node's id.
 		sender.LastTickedDecorator = 23;
@@ -297,7 +297,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// The decorator and its subtree are reset together. The float passed here matches the one
 	/// passed to TickAgent in Tick1.
 	/// </summary>
-	private void Reset1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset1(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst1)
 			return;
@@ -311,11 +311,11 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Sub-tree wrapper. The sub-tree's active context is copied after every tick, including
 	/// Running, so activeContext always reflects the most recently ticked sub-tree.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick2(IAgent agent, Tree sender, object data)
 	{
 		this.rst2 = true;
-		Behave.Runtime.BehaveResult response0 = this.ref2.Tick(agent, sender, data);
-		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref2.ActiveContext;
+		BehaveResult response0 = this.ref2.Tick(agent, sender, data);
+		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref2.ActiveContext;
 		switch (response0)
 		{
 		case BehaveResult.Success:
@@ -334,7 +334,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset2(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset2(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst2)
 			return;
@@ -346,10 +346,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Two-step sequence over decorators 24 and 26. Unlike Tick0, each success advances only one
 	/// child per frame.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick3(IAgent agent, Tree sender, object data)
 	{
 		this.rst3 = true;
-		Behave.Runtime.BehaveResult response0;
+		BehaveResult response0;
 		switch (this.idx3)
 		{
 		case 0:
@@ -366,7 +366,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		{
 		case BehaveResult.Success:
 			this.idx3++;
-			if ((this.idx3 >= 2))
+			if (this.idx3 >= 2)
 			{
 				Reset3(agent, sender, data);
 				return BehaveResult.Success;
@@ -379,7 +379,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			return BehaveResult.Running;
 		}
 	}
-	private void Reset3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset3(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst3)
 			return;
@@ -393,10 +393,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Decorator 24 guarding the Tick13 sequence. It is called with 15f, and ResetAgent must
 	/// receive the same value.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick4(IAgent agent, Tree sender, object data)
 	{
 		this.rst4 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 24, this.init4, sender, string.Empty, 15f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 24, this.init4, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 24;
 		switch (response0)
 		{
@@ -444,7 +444,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset4(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset4(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst4)
 			return;
@@ -458,10 +458,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Decorator 26 guarding the Tick7 sequence. It follows the same rules as Tick4: decorator
 	/// Failure means Success, and the float 15f matches its reset.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick5(IAgent agent, Tree sender, object data)
 	{
 		this.rst5 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 26, this.init5, sender, string.Empty, 15f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 26, this.init5, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 26;
 		switch (response0)
 		{
@@ -507,7 +507,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset5(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst5)
 			return;
@@ -521,11 +521,11 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Sub-tree wrapper run as the second step of Tick13. The sub-tree is reset as soon as it
 	/// finishes, so its next entry starts fresh.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick6(IAgent agent, Tree sender, object data)
 	{
 		this.rst6 = true;
-		Behave.Runtime.BehaveResult response0 = this.ref6.Tick(agent, sender, data);
-		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref6.ActiveContext;
+		BehaveResult response0 = this.ref6.Tick(agent, sender, data);
+		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref6.ActiveContext;
 		switch (response0)
 		{
 		case BehaveResult.Success:
@@ -544,7 +544,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset6(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset6(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst6)
 			return;
@@ -556,10 +556,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Three-step sequence: action 19, then decorators 27 and 28. idx7 advances one child per
 	/// successful frame.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick7(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick7(IAgent agent, Tree sender, object data)
 	{
 		this.rst7 = true;
-		Behave.Runtime.BehaveResult response0;
+		BehaveResult response0;
 		switch (this.idx7)
 		{
 		case 0:
@@ -579,7 +579,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		{
 		case BehaveResult.Success:
 			this.idx7++;
-			if ((this.idx7 >= 3))
+			if (this.idx7 >= 3)
 			{
 				Reset7(agent, sender, data);
 				return BehaveResult.Success;
@@ -595,7 +595,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// <summary>
 	/// Resets the children in tick order. Each reset is a no-op unless that child was ticked.
 	/// </summary>
-	private void Reset7(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset7(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst7)
 			return;
@@ -610,10 +610,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Decorator 27 with 0.3f guarding sub-tree Tick10. It has the same pass-through rules as the
 	/// other decorator nodes.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick8(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick8(IAgent agent, Tree sender, object data)
 	{
 		this.rst8 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 27, this.init8, sender, string.Empty, 0.3f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 27, this.init8, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 27;
 		switch (response0)
 		{
@@ -659,7 +659,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset8(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset8(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst8)
 			return;
@@ -672,10 +672,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// <summary>
 	/// Decorator 28 with 0.3f guarding sub-tree Tick11.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick9(IAgent agent, Tree sender, object data)
 	{
 		this.rst9 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 28, this.init9, sender, string.Empty, 0.3f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 28, this.init9, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 28;
 		switch (response0)
 		{
@@ -721,7 +721,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset9(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst9)
 			return;
@@ -731,11 +731,11 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst9 = false;
 		return;
 	}
-	private Behave.Runtime.BehaveResult Tick10(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick10(IAgent agent, Tree sender, object data)
 	{
 		this.rst10 = true;
-		Behave.Runtime.BehaveResult response0 = this.ref10.Tick(agent, sender, data);
-		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref10.ActiveContext;
+		BehaveResult response0 = this.ref10.Tick(agent, sender, data);
+		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref10.ActiveContext;
 		switch (response0)
 		{
 		case BehaveResult.Success:
@@ -754,7 +754,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset10(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset10(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst10)
 			return;
@@ -762,11 +762,11 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst10 = false;
 		return;
 	}
-	private Behave.Runtime.BehaveResult Tick11(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick11(IAgent agent, Tree sender, object data)
 	{
 		this.rst11 = true;
-		Behave.Runtime.BehaveResult response0 = this.ref11.Tick(agent, sender, data);
-		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref11.ActiveContext;
+		BehaveResult response0 = this.ref11.Tick(agent, sender, data);
+		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref11.ActiveContext;
 		switch (response0)
 		{
 		case BehaveResult.Success:
@@ -785,7 +785,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset11(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset11(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst11)
 			return;
@@ -798,13 +798,13 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// is treated as a new start even before Reset12 runs. Action 19 is also ticked from Tick14 and
 	/// Tick17, each with its own init flag.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick12(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick12(IAgent agent, Tree sender, object data)
 	{
 		this.rst12 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 19, this.init12, sender, string.Empty, 0f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 19, this.init12, sender, string.Empty, 0f, data);
 		// Actions record LastTickedAction, while decorator nodes record LastTickedDecorator.
 		sender.LastTickedAction = 19;
-		this.init12 = !(response0 == BehaveResult.Running);
+		this.init12 = response0 != BehaveResult.Running;
 		if (response0 == BehaveResult.Success)
 		{
 			Reset12(agent, sender, data);
@@ -817,7 +817,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		return BehaveResult.Running;
 	}
-	private void Reset12(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset12(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst12)
 			return;
@@ -829,10 +829,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// <summary>
 	/// Runs action 19 and then sub-tree Tick6, with one step per successful frame.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick13(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick13(IAgent agent, Tree sender, object data)
 	{
 		this.rst13 = true;
-		Behave.Runtime.BehaveResult response0;
+		BehaveResult response0;
 		switch (this.idx13)
 		{
 		case 0:
@@ -849,7 +849,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		{
 		case BehaveResult.Success:
 			this.idx13++;
-			if ((this.idx13 >= 2))
+			if (this.idx13 >= 2)
 			{
 				Reset13(agent, sender, data);
 				return BehaveResult.Success;
@@ -862,7 +862,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			return BehaveResult.Running;
 		}
 	}
-	private void Reset13(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset13(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst13)
 			return;
@@ -872,12 +872,12 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst13 = false;
 		return;
 	}
-	private Behave.Runtime.BehaveResult Tick14(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick14(IAgent agent, Tree sender, object data)
 	{
 		this.rst14 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 19, this.init14, sender, string.Empty, 0f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 19, this.init14, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 19;
-		this.init14 = !(response0 == BehaveResult.Running);
+		this.init14 = response0 != BehaveResult.Running;
 		if (response0 == BehaveResult.Success)
 		{
 			Reset14(agent, sender, data);
@@ -890,7 +890,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		return BehaveResult.Running;
 	}
-	private void Reset14(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset14(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst14)
 			return;
@@ -903,10 +903,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Three-step sequence: decorator 29, action 19, then sub-tree Tick18. Failure at any step
 	/// resets all three children and fails the sequence.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick15(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick15(IAgent agent, Tree sender, object data)
 	{
 		this.rst15 = true;
-		Behave.Runtime.BehaveResult response0;
+		BehaveResult response0;
 		switch (this.idx15)
 		{
 		case 0:
@@ -926,7 +926,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		{
 		case BehaveResult.Success:
 			this.idx15++;
-			if ((this.idx15 >= 3))
+			if (this.idx15 >= 3)
 			{
 				Reset15(agent, sender, data);
 				return BehaveResult.Success;
@@ -939,7 +939,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			return BehaveResult.Running;
 		}
 	}
-	private void Reset15(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset15(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst15)
 			return;
@@ -954,10 +954,10 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// Decorator 29 guarding the Tick3 sequence. When the decorator fails, the whole Tick3 branch
 	/// is skipped and this node succeeds.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick16(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick16(IAgent agent, Tree sender, object data)
 	{
 		this.rst16 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 29, this.init16, sender, string.Empty, 0f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 29, this.init16, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 29;
 		switch (response0)
 		{
@@ -1003,7 +1003,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset16(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset16(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst16)
 			return;
@@ -1013,12 +1013,12 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		this.rst16 = false;
 		return;
 	}
-	private Behave.Runtime.BehaveResult Tick17(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick17(IAgent agent, Tree sender, object data)
 	{
 		this.rst17 = true;
-		Behave.Runtime.BehaveResult response0 = sender.TickAgent(agent, 19, this.init17, sender, string.Empty, 0f, data);
+		BehaveResult response0 = sender.TickAgent(agent, 19, this.init17, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 19;
-		this.init17 = !(response0 == BehaveResult.Running);
+		this.init17 = response0 != BehaveResult.Running;
 		if (response0 == BehaveResult.Success)
 		{
 			Reset17(agent, sender, data);
@@ -1031,7 +1031,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		return BehaveResult.Running;
 	}
-	private void Reset17(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset17(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst17)
 			return;
@@ -1043,11 +1043,11 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	/// <summary>
 	/// Last sub-tree in Tick15. Its context overwrites activeContext on every tick.
 	/// </summary>
-	private Behave.Runtime.BehaveResult Tick18(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private BehaveResult Tick18(IAgent agent, Tree sender, object data)
 	{
 		this.rst18 = true;
-		Behave.Runtime.BehaveResult response0 = this.ref18.Tick(agent, sender, data);
-		this.activeContext = (global::BLBehaviourLibraryPrehistoric.ContextType)this.ref18.ActiveContext;
+		BehaveResult response0 = this.ref18.Tick(agent, sender, data);
+		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref18.ActiveContext;
 		switch (response0)
 		{
 		case BehaveResult.Success:
@@ -1066,7 +1066,7 @@ public  partial  class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 		}
 		}
 	}
-	private void Reset18(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	private void Reset18(IAgent agent, Tree sender, object data)
 	{
 		if (!this.rst18)
 			return;
