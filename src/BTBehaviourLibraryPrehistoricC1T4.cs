@@ -230,7 +230,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		Reset1(agent, sender, data);
 		Reset2(agent, sender, data);
 		this.rst0 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator node 23 guarding Tick15. When the decorator fails, this node succeeds and the
@@ -305,7 +304,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 23, sender, string.Empty, 0f, data);
 		Reset15(agent, sender, data);
 		this.rst1 = false;
-		return;
 	}
 	/// <summary>
 	/// Sub-tree wrapper. The sub-tree's active context is copied after every tick, including
@@ -340,7 +338,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 			return;
 		this.ref2.Reset(agent, sender, data);
 		this.rst2 = false;
-		return;
 	}
 	/// <summary>
 	/// Two-step sequence over decorators 24 and 26. Unlike Tick0, each success advances only one
@@ -387,7 +384,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		Reset4(agent, sender, data);
 		Reset5(agent, sender, data);
 		this.rst3 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator 24 guarding the Tick13 sequence. It is called with 15f, and ResetAgent must
@@ -452,7 +448,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 24, sender, string.Empty, 15f, data);
 		Reset13(agent, sender, data);
 		this.rst4 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator 26 guarding the Tick7 sequence. It follows the same rules as Tick4: decorator
@@ -515,7 +510,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 26, sender, string.Empty, 15f, data);
 		Reset7(agent, sender, data);
 		this.rst5 = false;
-		return;
 	}
 	/// <summary>
 	/// Sub-tree wrapper run as the second step of Tick13. The sub-tree is reset as soon as it
@@ -550,7 +544,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 			return;
 		this.ref6.Reset(agent, sender, data);
 		this.rst6 = false;
-		return;
 	}
 	/// <summary>
 	/// Three-step sequence: action 19, then decorators 27 and 28. idx7 advances one child per
@@ -604,7 +597,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		Reset8(agent, sender, data);
 		Reset9(agent, sender, data);
 		this.rst7 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator 27 with 0.3f guarding sub-tree Tick10. It has the same pass-through rules as the
@@ -667,7 +659,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 27, sender, string.Empty, 0.3f, data);
 		Reset10(agent, sender, data);
 		this.rst8 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator 28 with 0.3f guarding sub-tree Tick11.
@@ -729,7 +720,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 28, sender, string.Empty, 0.3f, data);
 		Reset11(agent, sender, data);
 		this.rst9 = false;
-		return;
 	}
 	private BehaveResult Tick10(IAgent agent, Tree sender, object data)
 	{
@@ -760,7 +750,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 			return;
 		this.ref10.Reset(agent, sender, data);
 		this.rst10 = false;
-		return;
 	}
 	private BehaveResult Tick11(IAgent agent, Tree sender, object data)
 	{
@@ -791,7 +780,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 			return;
 		this.ref11.Reset(agent, sender, data);
 		this.rst11 = false;
-		return;
 	}
 	/// <summary>
 	/// Leaf action 19. init goes back to true whenever the action stops running, so its next tick
@@ -824,7 +812,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		this.init12 = true;
 		sender.ResetAgent(agent, 19, sender, string.Empty, 0f, data);
 		this.rst12 = false;
-		return;
 	}
 	/// <summary>
 	/// Runs action 19 and then sub-tree Tick6, with one step per successful frame.
@@ -870,7 +857,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		Reset12(agent, sender, data);
 		Reset6(agent, sender, data);
 		this.rst13 = false;
-		return;
 	}
 	private BehaveResult Tick14(IAgent agent, Tree sender, object data)
 	{
@@ -897,7 +883,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		this.init14 = true;
 		sender.ResetAgent(agent, 19, sender, string.Empty, 0f, data);
 		this.rst14 = false;
-		return;
 	}
 	/// <summary>
 	/// Three-step sequence: decorator 29, action 19, then sub-tree Tick18. Failure at any step
@@ -948,7 +933,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		Reset17(agent, sender, data);
 		Reset18(agent, sender, data);
 		this.rst15 = false;
-		return;
 	}
 	/// <summary>
 	/// Decorator 29 guarding the Tick3 sequence. When the decorator fails, the whole Tick3 branch
@@ -1011,7 +995,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		sender.ResetAgent(agent, 29, sender, string.Empty, 0f, data);
 		Reset3(agent, sender, data);
 		this.rst16 = false;
-		return;
 	}
 	private BehaveResult Tick17(IAgent agent, Tree sender, object data)
 	{
@@ -1038,7 +1021,6 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		this.init17 = true;
 		sender.ResetAgent(agent, 19, sender, string.Empty, 0f, data);
 		this.rst17 = false;
-		return;
 	}
 	/// <summary>
 	/// Last sub-tree in Tick15. Its context overwrites activeContext on every tick.
@@ -1074,6 +1056,5 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		// The flag is cleared only after the sub-tree reset, so a reset request made during
 		// ref18.Reset still reaches it.
 		this.rst18 = false;
-		return;
 	}
 }
