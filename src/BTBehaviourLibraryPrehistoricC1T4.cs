@@ -179,14 +179,14 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 		// Marks this node as touched, so Reset0 does real work. Without it, the reset guard would
 		// skip clearing idx0 and the children.
 		this.rst0 = true;
-		BehaveResult response0;
+		BehaveResult behaveResult;
 		switch (this.idx0)
 		{
 		case 0:
-			response0 = Tick1(agent, sender, data);
+			behaveResult = Tick1(agent, sender, data);
 			break;
 		case 1:
-			response0 = Tick2(agent, sender, data);
+			behaveResult = Tick2(agent, sender, data);
 			break;
 		// An index past the last child means the sequence has already finished. It resets and
 		// reports Success instead of ticking nothing.
@@ -194,7 +194,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 			Reset0(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			this.idx0++;
@@ -240,11 +240,11 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick1(IAgent agent, Tree sender, object data)
 	{
 		this.rst1 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 23, this.init1, sender, string.Empty, 0f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 23, this.init1, sender, string.Empty, 0f, data);
 		// Records which decorator ran last. This is set after TickAgent, so during that call it
 		// still holds the previous node's id.
 		sender.LastTickedDecorator = 23;
-		switch (response0)
+		switch (behaveResult)
 		{
 		default:
 		{
@@ -312,9 +312,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick2(IAgent agent, Tree sender, object data)
 	{
 		this.rst2 = true;
-		BehaveResult response0 = this.ref2.Tick(agent, sender, data);
+		BehaveResult behaveResult = this.ref2.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref2.ActiveContext;
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 		{
@@ -346,20 +346,20 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick3(IAgent agent, Tree sender, object data)
 	{
 		this.rst3 = true;
-		BehaveResult response0;
+		BehaveResult behaveResult;
 		switch (this.idx3)
 		{
 		case 0:
-			response0 = Tick4(agent, sender, data);
+			behaveResult = Tick4(agent, sender, data);
 			break;
 		case 1:
-			response0 = Tick5(agent, sender, data);
+			behaveResult = Tick5(agent, sender, data);
 			break;
 		default:
 			Reset3(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			this.idx3++;
@@ -392,9 +392,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick4(IAgent agent, Tree sender, object data)
 	{
 		this.rst4 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 24, this.init4, sender, string.Empty, 15f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 24, this.init4, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 24;
-		switch (response0)
+		switch (behaveResult)
 		{
 		// In the non-terminal decorator state, the child's Success or Failure is swallowed and the
 		// child is reset. Only the decorator's own result ends this node.
@@ -456,9 +456,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick5(IAgent agent, Tree sender, object data)
 	{
 		this.rst5 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 26, this.init5, sender, string.Empty, 15f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 26, this.init5, sender, string.Empty, 15f, data);
 		sender.LastTickedDecorator = 26;
-		switch (response0)
+		switch (behaveResult)
 		{
 		default:
 		{
@@ -518,9 +518,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick6(IAgent agent, Tree sender, object data)
 	{
 		this.rst6 = true;
-		BehaveResult response0 = this.ref6.Tick(agent, sender, data);
+		BehaveResult behaveResult = this.ref6.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref6.ActiveContext;
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 		{
@@ -552,23 +552,23 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick7(IAgent agent, Tree sender, object data)
 	{
 		this.rst7 = true;
-		BehaveResult response0;
+		BehaveResult behaveResult;
 		switch (this.idx7)
 		{
 		case 0:
-			response0 = Tick14(agent, sender, data);
+			behaveResult = Tick14(agent, sender, data);
 			break;
 		case 1:
-			response0 = Tick8(agent, sender, data);
+			behaveResult = Tick8(agent, sender, data);
 			break;
 		case 2:
-			response0 = Tick9(agent, sender, data);
+			behaveResult = Tick9(agent, sender, data);
 			break;
 		default:
 			Reset7(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			this.idx7++;
@@ -605,9 +605,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick8(IAgent agent, Tree sender, object data)
 	{
 		this.rst8 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 27, this.init8, sender, string.Empty, 0.3f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 27, this.init8, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 27;
-		switch (response0)
+		switch (behaveResult)
 		{
 		default:
 		{
@@ -666,9 +666,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick9(IAgent agent, Tree sender, object data)
 	{
 		this.rst9 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 28, this.init9, sender, string.Empty, 0.3f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 28, this.init9, sender, string.Empty, 0.3f, data);
 		sender.LastTickedDecorator = 28;
-		switch (response0)
+		switch (behaveResult)
 		{
 		default:
 		{
@@ -724,9 +724,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick10(IAgent agent, Tree sender, object data)
 	{
 		this.rst10 = true;
-		BehaveResult response0 = this.ref10.Tick(agent, sender, data);
+		BehaveResult behaveResult = this.ref10.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref10.ActiveContext;
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 		{
@@ -754,9 +754,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick11(IAgent agent, Tree sender, object data)
 	{
 		this.rst11 = true;
-		BehaveResult response0 = this.ref11.Tick(agent, sender, data);
+		BehaveResult behaveResult = this.ref11.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref11.ActiveContext;
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 		{
@@ -789,16 +789,16 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick12(IAgent agent, Tree sender, object data)
 	{
 		this.rst12 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 19, this.init12, sender, string.Empty, 0f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 19, this.init12, sender, string.Empty, 0f, data);
 		// Actions record LastTickedAction, while decorator nodes record LastTickedDecorator.
 		sender.LastTickedAction = 19;
-		this.init12 = response0 != BehaveResult.Running;
-		if (response0 == BehaveResult.Success)
+		this.init12 = behaveResult != BehaveResult.Running;
+		if (behaveResult == BehaveResult.Success)
 		{
 			Reset12(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		if (response0 == BehaveResult.Failure)
+		if (behaveResult == BehaveResult.Failure)
 		{
 			Reset12(agent, sender, data);
 			return BehaveResult.Failure;
@@ -819,20 +819,20 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick13(IAgent agent, Tree sender, object data)
 	{
 		this.rst13 = true;
-		BehaveResult response0;
+		BehaveResult behaveResult;
 		switch (this.idx13)
 		{
 		case 0:
-			response0 = Tick12(agent, sender, data);
+			behaveResult = Tick12(agent, sender, data);
 			break;
 		case 1:
-			response0 = Tick6(agent, sender, data);
+			behaveResult = Tick6(agent, sender, data);
 			break;
 		default:
 			Reset13(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			this.idx13++;
@@ -861,15 +861,15 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick14(IAgent agent, Tree sender, object data)
 	{
 		this.rst14 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 19, this.init14, sender, string.Empty, 0f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 19, this.init14, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 19;
-		this.init14 = response0 != BehaveResult.Running;
-		if (response0 == BehaveResult.Success)
+		this.init14 = behaveResult != BehaveResult.Running;
+		if (behaveResult == BehaveResult.Success)
 		{
 			Reset14(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		if (response0 == BehaveResult.Failure)
+		if (behaveResult == BehaveResult.Failure)
 		{
 			Reset14(agent, sender, data);
 			return BehaveResult.Failure;
@@ -891,23 +891,23 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick15(IAgent agent, Tree sender, object data)
 	{
 		this.rst15 = true;
-		BehaveResult response0;
+		BehaveResult behaveResult;
 		switch (this.idx15)
 		{
 		case 0:
-			response0 = Tick16(agent, sender, data);
+			behaveResult = Tick16(agent, sender, data);
 			break;
 		case 1:
-			response0 = Tick17(agent, sender, data);
+			behaveResult = Tick17(agent, sender, data);
 			break;
 		case 2:
-			response0 = Tick18(agent, sender, data);
+			behaveResult = Tick18(agent, sender, data);
 			break;
 		default:
 			Reset15(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 			this.idx15++;
@@ -941,9 +941,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick16(IAgent agent, Tree sender, object data)
 	{
 		this.rst16 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 29, this.init16, sender, string.Empty, 0f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 29, this.init16, sender, string.Empty, 0f, data);
 		sender.LastTickedDecorator = 29;
-		switch (response0)
+		switch (behaveResult)
 		{
 		default:
 		{
@@ -999,15 +999,15 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick17(IAgent agent, Tree sender, object data)
 	{
 		this.rst17 = true;
-		BehaveResult response0 = sender.TickAgent(agent, 19, this.init17, sender, string.Empty, 0f, data);
+		BehaveResult behaveResult = sender.TickAgent(agent, 19, this.init17, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 19;
-		this.init17 = response0 != BehaveResult.Running;
-		if (response0 == BehaveResult.Success)
+		this.init17 = behaveResult != BehaveResult.Running;
+		if (behaveResult == BehaveResult.Success)
 		{
 			Reset17(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		if (response0 == BehaveResult.Failure)
+		if (behaveResult == BehaveResult.Failure)
 		{
 			Reset17(agent, sender, data);
 			return BehaveResult.Failure;
@@ -1028,9 +1028,9 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Tree
 	private BehaveResult Tick18(IAgent agent, Tree sender, object data)
 	{
 		this.rst18 = true;
-		BehaveResult response0 = this.ref18.Tick(agent, sender, data);
+		BehaveResult behaveResult = this.ref18.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryPrehistoric.ContextType)this.ref18.ActiveContext;
-		switch (response0)
+		switch (behaveResult)
 		{
 		case BehaveResult.Success:
 		{
