@@ -503,7 +503,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T0 : Tree
 	}
 
 	/// <summary>
-	/// Wrapper for reference ref5. No tick method shown here calls it, though Reset5 follows the
+	/// Wrapper for reference ref5. No node of this tree ticks it, though Reset5 follows the
 	/// same reset pattern as the other references.
 	/// </summary>
 	private BehaveResult Tick5(IAgent agent, Tree sender, object data)
